@@ -113,7 +113,7 @@ namespace FirmwareTool_M4
 
     class FirmwareFunction_M4
     {
-        public FirmwareTool p; 
+        public Matrix_Serial.Matrix p; 
    
 
         bool BootConnect()
