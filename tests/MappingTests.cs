@@ -180,6 +180,7 @@ public class MappingTests
         finally
         {
             silent.Kill();
+            System.IO.File.Delete("/dev/ttyUSB8");
         }
     }
 }

@@ -116,6 +116,7 @@ public class MatrixFixture : IDisposable
         Ui(() => Form.Close());
         bridge.Kill();
         device.Kill();
+        File.Delete(Port);
     }
 }
 

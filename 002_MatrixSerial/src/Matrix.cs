@@ -1882,6 +1882,7 @@ namespace Matrix_Serial
                     BN.Enabled = Enable;
                 }
                 BN_FW_Abort.Visible = !Enable;
+                BN_FW_Abort.BringToFront();
             }
         }
         public void FormCursorStatus(Cursor s)
