@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,7 +50,6 @@ public class EdidTests
         m.Click("ViewEDID_Click", "ViewEDID");
         m.Idle();
         m.Until(() => m.Form.EDID_Data != null, "the EDID view");
-        Thread.Sleep(300);
         string box = m.CloseMessageBoxes().Single();
         Assert.Equal(File.ReadAllBytes(file), m.Form.EDID_Data);
         Assert.StartsWith("Input3", box);

@@ -101,15 +101,19 @@ public class MatrixFixture : IDisposable
         }
     }
 
-    /// <summary>Closes the message boxes the form has open; returns their texts.</summary>
-    public string[] CloseMessageBoxes() => (string[])Ui(() =>
+    /// <summary>Waits for the form's message boxes, closes them; returns their titles and texts.</summary>
+    public string[] CloseMessageBoxes()
     {
-        var boxes = Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray();
-        foreach (var f in boxes)
-            f.Close();
-        return boxes.Select(f => f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)))).ToArray();
-    });
+        Until(() => (bool)Ui(() => Application.OpenForms.Count > 1), "a message box");
+        return (string[])Ui(() =>
+        {
+            var boxes = Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray();
+            foreach (var f in boxes)
+                f.Close();
+            return boxes.Select(f => f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)))).ToArray();
+        });
+    }
 
     public void Dispose()
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,7 +50,6 @@ public class SystemTests
         byte[] before = m.Device(0x40);
         SetAddress("10.0.0.300", "255.255.255.0", "10.0.0.1");
         m.Form.BeginInvoke(new Action(() => m.Call("BN_Write_IP_Click", null, EventArgs.Empty)));
-        Thread.Sleep(1000);
         Assert.Contains("10.0.0.300", m.CloseMessageBoxes().Single());
         Assert.False(m.Form.IsBusy);
         Assert.Equal(before, m.Device(0x40));
@@ -67,7 +65,6 @@ public class SystemTests
         Assert.Equal(BitConverter.ToString(m.Device(0x42), 2, 6).Replace('-', ':'), Text("textBox_MACaddr"));
         m.Click("VR_Info_Click", "VR_Info");
         m.Idle();
-        Thread.Sleep(500);
         string box = m.CloseMessageBoxes().Single();
         byte[] v = m.Device(0x45);
         Assert.Contains($"Main board: V{v[2]}.{v[3]}", box);
