@@ -19,8 +19,6 @@ public class MappingTests
 
     int Selected(string combo) => (int)m.Ui(() => m.Get<ComboBox>(combo).SelectedIndex);
 
-    byte[] Routes() => m.Device(0x01).AsSpanOf(2, 4);
-
     void Choose(string combo, int index)
     {
         m.Ui(() => m.Get<ComboBox>(combo).SelectedIndex = index);
@@ -45,7 +43,7 @@ public class MappingTests
     {
         m.Connect();
         Choose("SrcSel2", 2);
-        Assert.Equal(3, Routes()[1]);
+        Assert.Equal(3, m.Routes()[1]);
         Assert.Equal("Output 2 switch to Src 3", m.Status);
     }
 
@@ -59,11 +57,11 @@ public class MappingTests
         m.Idle();
         Assert.Equal("Save mapping successful", m.Status);
         Choose("SrcSelAll", 0);
-        Assert.Equal(new byte[] { 1, 1, 1, 1 }, Routes());
+        Assert.Equal(new byte[] { 1, 1, 1, 1 }, m.Routes());
         m.Ui(() => m.Get<ComboBox>("RecallMapSel").SelectedIndex = 3);
         m.Click("CM_BN_Click", "CM_BN");
         m.Idle();
-        Assert.Equal(new byte[] { 4, 4, 4, 4 }, Routes());
+        Assert.Equal(new byte[] { 4, 4, 4, 4 }, m.Routes());
         m.Until(() => Selected("SrcSel1") == 3 && Selected("SrcSel4") == 3, "the lists to follow the recall");
     }
 
@@ -84,11 +82,11 @@ public class MappingTests
         Choose("SrcSelAll", 1);
         m.Click("Btn_TV1_Click", "Btn_TV1");
         m.Idle();
-        Assert.Equal(new byte[] { 0xC1, 2, 2, 2 }, Routes());
+        Assert.Equal(new byte[] { 0xC1, 2, 2, 2 }, m.Routes());
         Assert.Equal(4, Selected("SrcSel1"));
         m.Click("Btn_TV1_Click", "Btn_TVAll");
         m.Idle();
-        Assert.Equal(new byte[] { 0xC1, 0xC1, 0xC1, 0xC1 }, Routes());
+        Assert.Equal(new byte[] { 0xC1, 0xC1, 0xC1, 0xC1 }, m.Routes());
         m.Until(() => Selected("SrcSelAll") == 4 && Selected("SrcSel4") == 4, "the lists to show Mute");
     }
 
@@ -182,15 +180,5 @@ public class MappingTests
             silent.Kill();
             System.IO.File.Delete("/dev/ttyUSB8");
         }
-    }
-}
-
-static class Bytes
-{
-    public static byte[] AsSpanOf(this byte[] a, int start, int count)
-    {
-        var r = new byte[count];
-        Array.Copy(a, start, r, 0, count);
-        return r;
     }
 }

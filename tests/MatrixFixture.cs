@@ -101,6 +101,9 @@ public class MatrixFixture : IDisposable
         }
     }
 
+    /// <summary>The stand-in's routing, outputs 1-4.</summary>
+    public byte[] Routes() => Device(0x01).Skip(2).Take(4).ToArray();
+
     /// <summary>Waits for the form's message boxes, closes them; returns their titles and texts.</summary>
     public string[] CloseMessageBoxes()
     {

@@ -96,7 +96,7 @@ public class SystemTests
         m.Form.RecallGetMapping();
         m.Form.ResetFun(null);
         Assert.Equal("Factory reset successful", m.Status);
-        Assert.Equal(new byte[] { 1, 2, 3, 4 }, m.Device(0x01).Skip(2).Take(4).ToArray());
+        Assert.Equal(new byte[] { 1, 2, 3, 4 }, m.Routes());
         Assert.Equal(new byte[] { 1, 2, 3, 4 }, m.Form.OutputChannel);
     }
 }
