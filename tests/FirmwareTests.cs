@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -48,6 +52,54 @@ public class FirmwareTests
     {
         UpdateMainBoard(Image(200, 2));
         Assert.Equal("Fail to programming.", m.Status);
+    }
+
+    [Fact]
+    public void MainBoardBlockWithoutAckFails()
+    {
+        var loader = new TcpListener(IPAddress.Loopback, 0);
+        loader.Start();
+        var line = Process.Start(new ProcessStartInfo("socat", $"pty,rawer,link=/dev/ttyUSB7 tcp:127.0.0.1:{((IPEndPoint)loader.LocalEndpoint).Port}") { UseShellExecute = false });
+        // A boot loader that acks every packet but the second data block.
+        var fake = new Thread(() =>
+        {
+            using (var c = loader.AcceptTcpClient())
+            {
+                var s = c.GetStream();
+                var b = new byte[256];
+                int blocks = 0, got;
+                while (s.Read(b, 0, 1) == 1)
+                {
+                    for (int n = 1; b[0] != 0xCC && n < b[0]; n += got)
+                        if ((got = s.Read(b, n, b[0] - n)) == 0)
+                            return;
+                    if (b[0] == 0xCC || (b[2] == 0x24 && ++blocks == 2))
+                        continue;
+                    byte[] ack = (b[2] == 0x23) ? new byte[] { 0, 0xCC, 3, 0x40, 0x40 } : new byte[] { 0, 0xCC };
+                    s.Write(ack, 0, ack.Length);
+                }
+            }
+        }) { IsBackground = true };
+        fake.Start();
+        try
+        {
+            m.Idle();
+            m.Until(() => File.Exists("/dev/ttyUSB7"), "the boot loader's port");
+            m.Ui(() =>
+            {
+                m.Call("SerialComDetect", null, EventArgs.Empty);
+                m.Get<ComboBox>("ComSel").SelectedItem = "/dev/ttyUSB7";
+            });
+            m.Call("UpdateM4", Image(76 * 4, 6));
+            m.Until(() => !m.Form.m_bTheadIsOn, "the main board update", 30000);
+            Assert.Equal("Fail to programming.", m.Status);
+        }
+        finally
+        {
+            line.Kill();
+            loader.Stop();
+            File.Delete("/dev/ttyUSB7");
+        }
     }
 
     [Fact]

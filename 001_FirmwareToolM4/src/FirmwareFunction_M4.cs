@@ -37,6 +37,7 @@ namespace FirmwareTool_M4
 
                 GraphicsPath graphicsPath = CalculateControlGraphicsPath(bitmap);
                 form.Region = new Region(graphicsPath);			// Set Form Region
+                graphicsPath.Dispose();
                 return;
             }
 
@@ -51,6 +52,7 @@ namespace FirmwareTool_M4
 
                 GraphicsPath graphicsPath = CalculateControlGraphicsPath(bitmap);
                 button.Region = new Region(graphicsPath);		// Set Button Region
+                graphicsPath.Dispose();
             }
         }
 
@@ -159,9 +161,7 @@ namespace FirmwareTool_M4
                 Thread.Sleep(50);
             }
 
-            p.m_Port.ReadData(readdata, 0, 2);
-
-            if (readdata[0] != 0 || readdata[1] != 0xcc)
+            if (p.m_Port.ReadData(readdata, 0, 2) != 2 || readdata[0] != 0 || readdata[1] != 0xcc)
             {
                 return false;
             }
@@ -180,9 +180,7 @@ namespace FirmwareTool_M4
                 Thread.Sleep(50);
             }
 
-            p.m_Port.ReadData(readdata, 0, 2);
-
-            if (readdata[0] != 0 || readdata[1] != 0xcc)
+            if (p.m_Port.ReadData(readdata, 0, 2) != 2 || readdata[0] != 0 || readdata[1] != 0xcc)
             {
                 return false;
             }
@@ -221,9 +219,7 @@ namespace FirmwareTool_M4
                 Thread.Sleep(100);
             }
 
-            p.m_Port.ReadData(readdata, 0, 2);
-
-            if (readdata[0] != 0 || readdata[1] != 0xcc)
+            if (p.m_Port.ReadData(readdata, 0, 2) != 2 || readdata[0] != 0 || readdata[1] != 0xcc)
             {
                 return false;
             }
@@ -376,14 +372,13 @@ namespace FirmwareTool_M4
             byte[] temp = new byte[30];
 
             //Init Boot Mode Level0
-            temp[0] = 0x03;
-            temp[1] = 0x20;
-            temp[2] = 0x20;
-            
             int rr = 0;
 
             for (int j = 0; j < 20; j++)
             {
+                temp[0] = 0x03;
+                temp[1] = 0x20;
+                temp[2] = 0x20;
                 p.m_Port.SendData(temp, 0, 3);
 
                 System.Threading.Thread.Sleep(300);
@@ -533,9 +528,7 @@ namespace FirmwareTool_M4
                         break;
                 }
 
-                p.m_Port.ReadData(tempr, 0, 2);
-
-                if (tempr[0] != 0 || tempr[1] != 0xcc)
+                if (p.m_Port.ReadData(tempr, 0, 2) != 2 || tempr[0] != 0 || tempr[1] != 0xcc)
                 {
                     return false;
                 }
