@@ -76,6 +76,55 @@ public class MappingTests
     }
 
     [Fact]
+    public void SaveAndRecallAreRefusedWhileACommandRuns()
+    {
+        m.Connect();
+        Choose("SrcSelAll", 2);
+        m.Ui(() =>
+        {
+            m.Get<ComboBox>("SaveMapSel").SelectedIndex = 5;
+            m.Get<ComboBox>("RecallMapSel").SelectedIndex = 5;
+        });
+        m.Click("SM_BN_Click", "SM_BN");
+        m.Idle();
+        Choose("SrcSelAll", 1);
+        // Save and Recall are clicked while the routing command's thread still runs.
+        m.Ui(() =>
+        {
+            m.Get<ComboBox>("SrcSel1").SelectedIndex = 0;
+            m.Click("SrcSelectionChangeCommitted", "SrcSel1");
+            m.Click("SM_BN_Click", "SM_BN");
+            m.Click("CM_BN_Click", "CM_BN");
+        });
+        m.Idle();
+        Assert.Equal(new byte[] { 1, 2, 2, 2 }, m.Routes());
+        m.Device(0x51, 5);
+        Assert.Equal(new byte[] { 3, 3, 3, 3 }, m.Routes());
+    }
+
+    [Fact]
+    public void ClicksDuringThePollStartNoCommand()
+    {
+        m.Connect();
+        byte power = m.Device(0x05)[0];
+        byte[] routes = m.Routes();
+        // The tick starts the poll; power and routing are clicked while it talks to the device.
+        var busy = (bool[])m.Ui(() =>
+        {
+            m.Call("thread_Connect_Tick", null, EventArgs.Empty);
+            m.Click("PowerLed_Click", "PowerLed");
+            bool powering = m.Form.IsBusy;
+            m.Get<ComboBox>("SrcSel2").SelectedIndex = 3;
+            m.Click("SrcSelectionChangeCommitted", "SrcSel2");
+            return new[] { powering, m.Form.IsBusy };
+        });
+        m.Idle();
+        Assert.Equal(new[] { false, false }, busy);
+        Assert.Equal(power, m.Device(0x05)[0]);
+        Assert.Equal(routes, m.Routes());
+    }
+
+    [Fact]
     public void BlankMutesOneOutputOrAll()
     {
         m.Connect();

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -65,7 +66,7 @@ public class MatrixFixture : IDisposable
         }
     }
 
-    public void Idle() => Until(() => !Form.IsBusy && !Form.m_bTheadIsOn, "the command to end");
+    public void Idle() => Until(() => !Form.IsBusy && !Form.m_bTheadIsOn && !Get<BackgroundWorker>("BW_Connect").IsBusy, "the command and the poll to end");
 
     /// <summary>Selects the bridge in ComSel and clicks the RS232 icon, unless already connected on it.
     /// The Firmware tab is shown first, so the 8 s poll stays off and does not share the line with a test.</summary>

@@ -281,7 +281,7 @@ namespace Matrix_Serial
                 MessageBox.Show("Device not connected!");
                 return false;
             }
-            if (IsBusy)
+            if (IsBusy || BW_Connect.IsBusy)
             {
                 return false;
             }
@@ -427,6 +427,8 @@ namespace Matrix_Serial
                     {
                         EthernetCtl.NetClose();
                     }
+                    UpdateConnectType(false);
+                    SetStatusInfo("Device not connected!");
                     
                 }
             }
@@ -797,7 +799,7 @@ namespace Matrix_Serial
                     MessageBox.Show("Device not connected!");
                     return; 
                 }
-                if(IsBusy)
+                if(IsBusy || BW_Connect.IsBusy)
                 {
                     return;
                 }
@@ -1043,6 +1045,10 @@ namespace Matrix_Serial
                 SetStatusInfo("Select one mapping index,please.");  
                 return; 
             }
+            if (IsBusy || BW_Connect.IsBusy)
+            {
+                return;
+            }
             IsBusy = true;
 
             var fun = new Thread(new ParameterizedThreadStart(SaveMappingFun));
@@ -1060,6 +1066,10 @@ namespace Matrix_Serial
             if (call_mapping == 0xff)
             {
                 SetStatusInfo("Select one mapping index,please.");
+                return;
+            }
+            if (IsBusy || BW_Connect.IsBusy)
+            {
                 return;
             }
             IsBusy = true;
