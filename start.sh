@@ -4,9 +4,9 @@
 # and runs the program with the pty shim (under $DISPLAY, or an Xvfb on :98 when there is none).
 set -e
 cd "$(dirname "$0")"
-dotnet build -v q 002_MatrixSerial > /dev/null
+dotnet build -v q Matrix_Serial > /dev/null
 gcc -shared -fPIC -o stubs/ptyshim.so stubs/ptyshim.c -ldl
-bin=002_MatrixSerial/bin/Debug/net48
+bin=Matrix_Serial/bin/Debug/net48
 sed -i 's/value="255.255.255.255"/value="127.0.0.1"/' $bin/Matrix_Serial.exe.config
 python3 stubs/matrix_device.py 5889 "${IMAGES:-/tmp/matrix-images}" &
 device=$!
