@@ -132,11 +132,11 @@ public class MappingTests
         m.Click("Btn_TV1_Click", "Btn_TV1");
         m.Idle();
         Assert.Equal(new byte[] { 0xC1, 2, 2, 2 }, m.Routes());
-        Assert.Equal(4, Selected("SrcSel1"));
+        Assert.Equal(Matrix.MuteIndex, Selected("SrcSel1"));
         m.Click("Btn_TV1_Click", "Btn_TVAll");
         m.Idle();
         Assert.Equal(new byte[] { 0xC1, 0xC1, 0xC1, 0xC1 }, m.Routes());
-        m.Until(() => Selected("SrcSelAll") == 4 && Selected("SrcSel4") == 4, "the lists to show Mute");
+        m.Until(() => Selected("SrcSelAll") == Matrix.MuteIndex && Selected("SrcSel4") == Matrix.MuteIndex, "the lists to show Mute");
     }
 
     [Fact]

@@ -88,7 +88,7 @@ public class MatrixFixture : IDisposable
     /// <summary>Asks the stand-in directly over TCP 5888: the reply to one command.</summary>
     public byte[] Device(byte cmd, params byte[] args)
     {
-        using (var tcp = new TcpClient("127.0.0.1", 5888))
+        using (var tcp = new TcpClient("127.0.0.1", Matrix.NetPort))
         {
             var s = tcp.GetStream();
             byte[] op = Form.CommandFrame(cmd, args);
