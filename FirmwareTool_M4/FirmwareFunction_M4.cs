@@ -85,7 +85,6 @@ namespace FirmwareTool_M4
 
                         // Create another variable to set the current pixel position
                         int colNext = col;
-                        colNext = colOpaquePixel;
 
                         // Starting from current found opaque pixel, search for anymore opaque pixels
                         // trailing behind, until a transparent pixel is found
